@@ -14,7 +14,7 @@ void Start ()
 	//uses the root object if none is assigned
 	if (LootAtObject == null)
 	{
-		LootAtObject = base.transform.root.gameObject;
+		LootAtObject = transform.root.gameObject;
 	}
 	
 	//plays sound
